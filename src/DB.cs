@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+
+namespace Birthday
+{
+    class DB
+    {
+        public static SqlConnection GetDBConnection() {           
+                // New unopened connection each call; caller must open and dispose it.
+                SqlConnection conn = new SqlConnection(Properties.Settings.Default.BirthConnectionString);
+                return conn;        
+        }
+    }
+}
