@@ -6,8 +6,7 @@ namespace Birthday
     {
         public static SqlConnection GetDBConnection() {           
                 // New unopened connection each call; caller must open and dispose it.
-                SqlConnection conn = new SqlConnection(Properties.Settings.Default.BirthConnectionString);
-                return conn;        
+                return new SqlConnection(Properties.Settings.Default.BirthConnectionString);
         }
     }
 }
